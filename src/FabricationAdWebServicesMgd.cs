@@ -150,7 +150,6 @@ namespace Autodesk.WebServicesMgd
             global::System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
             try
             {
-                global::System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
                 // The ref overload records whether the lock was really taken, so the finally
                 // releases it only in that case.
                 global::System.Threading.Monitor.Enter(@lock, ref lockTaken);
@@ -192,7 +191,6 @@ namespace Autodesk.WebServicesMgd
             global::System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
             try
             {
-                global::System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
                 // The lock is held while every handler runs. Adding a handler from inside a
                 // handler changes the stack during enumeration, which makes the enumerator throw.
                 global::System.Threading.Monitor.Enter(@lock, ref lockTaken);
