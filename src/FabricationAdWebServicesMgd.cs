@@ -115,7 +115,7 @@ namespace Autodesk.WebServicesMgd
             // "null".
             string inner = InnerException != null ? InnerException.ToString() : string.Empty;
             string nested = NestedException != null ? NestedException.ToString() : string.Empty;
-            return string.Format(formatString, GetType(), Message ?? string.Empty, inner ?? string.Empty, nested ?? string.Empty);
+            return string.Format(formatString, GetType(), Message ?? string.Empty, inner, nested);
         }
         [global::System.Security.SecurityCritical]
         public override void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
